@@ -1,0 +1,63 @@
+using System;
+using UnityEngine;
+using GoogleMobileAds.Api;
+using DarkTonic.MasterAudio;
+
+/// <summary>
+/// Shows an interstitial and a quit dialog on the Android back key. A new ad is requested each time
+/// the last one closes.
+/// </summary>
+public class daiarogu_ad : MonoBehaviour
+{
+	public string Android_Interstitial;  
+	public string ios_Interstitial;
+	private InterstitialAd interstitial = null;      
+	private AdRequest request = null;   
+	private bool is_close_interstitial; 
+	void Start()
+	{
+		RequestInterstitial ();
+		DialogManager.Instance.SetLabel("Yes","No","Close");
+	}
+
+	/* UPDATE */
+	void Update(){
+
+		// バックキートークン表示用
+		if (Application.platform == RuntimePlatform.Android && Input.GetKeyDown (KeyCode.Escape)) {
+			// The interstitial is shown as soon as the key is pressed, with no IsLoaded check.
+			interstitial.Show ();
+			DialogManager.Instance.ShowSelectDialog ("アプリを終了しますか？／App end？",  (bool result) => {
+				if(result){
+					Application.Quit();
+				}
+
+			 } );
+		} 
+	} 
+
+	/* 広告リクエスト */
+	public void RequestInterstitial() 
+	{
+		string unit_id = Android_Interstitial;
+		
+		// The previous ad is destroyed only after it has closed. The first request has nothing to
+		// destroy.
+		if (is_close_interstitial) {
+			interstitial.Destroy ();
+		}       	
+		interstitial = new InterstitialAd(unit_id);
+		request = new AdRequest.Builder().Build();
+		interstitial.LoadAd(request);
+		// Each new instance gets its own AdClosed handler, which restarts this cycle.
+		interstitial.AdClosed += HandleAdClosed;
+		is_close_interstitial = false;
+	}
+	
+	/* 広告を閉じるイベント */
+	void HandleAdClosed(object sender, EventArgs e)
+	{
+		is_close_interstitial = true;
+		RequestInterstitial ();
+	} 
+}

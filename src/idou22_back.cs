@@ -1,0 +1,24 @@
+using UnityEngine;
+
+/// <summary>
+/// Flag 112 picks go2, otherwise go1; neither plays a sound.
+/// </summary>
+public class idou22_back : MonoBehaviour {
+	public Camera now1;
+	public Camera go1;
+	public Camera go2;
+	
+	void OnMouseDown () {
+		if(FlagManager.Instance.flags[112] == true){
+			now1.enabled = false;
+			go1.enabled = false;
+			go2.enabled = true;
+		}else{
+			now1.enabled = false;
+			go2.enabled = false;
+			go1.enabled = true;
+			
+		}
+
+	}
+}

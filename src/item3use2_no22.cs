@@ -1,0 +1,36 @@
+using UnityEngine;
+
+/// <summary>
+/// Needs flags 13 and 83; clears 13, so it runs once per hold.
+/// </summary>
+public class item3use2_no22 : MonoBehaviour {
+	//seconde
+	public Camera now1,
+				  go1;
+				  
+				  
+	//音セット
+	public AudioClip SE1;
+	
+	void OnMouseDown() {		
+		
+
+		//フラグと使っているアイテムの確認
+		if(FlagManager.Instance.flags[13] && FlagManager.Instance.flags[83])
+		{
+			//フラグの書き換え
+			FlagManager.Instance.flags[110] = true;
+			FlagManager.Instance.flags[23] = true;
+			FlagManager.Instance.flags[13] = false;
+			
+			//視点移動(後ろの画面を閉じて前の画面に戻る)
+			now1.enabled = false;
+			go1.enabled = true;
+
+			//効果音
+			GetComponent<AudioSource>().PlayOneShot(SE1);
+		}
+			
+
+	}
+}

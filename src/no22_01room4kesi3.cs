@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class no22_01room4kesi3 : MonoBehaviour {
+	public GameObject mo1;
+
+
+	void Update () {
+		// Once flag 86 is set, mo1 stays hidden; this never shows it again.
+		if (FlagManager.Instance.flags [86] == true) {
+			mo1.GetComponent<Renderer>().enabled = false;
+		}
+
+	}
+}

@@ -50,11 +50,13 @@ public abstract class GameTest : IDisposable
 			Flags[flag] = true;
 	}
 
-	protected static bool ViewOn(string name) => GameObject.Find(name).GetComponent<Camera>().enabled;
+	protected static void Frame() => Engine.Frame(1f / 60);
 
-	protected static bool Shown(string name) => GameObject.Find(name).GetComponent<Renderer>().enabled;
+	protected static Camera View(string name) => GameObject.Find(name).GetComponent<Camera>();
 
-	protected static string TextureOf(string name) => GameObject.Find(name).GetComponent<Renderer>().material.mainTexture?.name;
+	protected static Renderer Picture(string name) => GameObject.Find(name).GetComponent<Renderer>();
+
+	protected static string TextureOf(string name) => Picture(name).material.mainTexture?.name;
 
 	/// <summary>What the stand-ins and the player printed since the last call.</summary>
 	protected string Printed()

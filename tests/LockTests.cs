@@ -11,13 +11,17 @@ public class LockTests : GameTest
 		Click(script, clicks);
 	}
 
+	/// <summary>Dials named PREFIX1, PREFIX2, ..., each set by its number of clicks.</summary>
+	static void Code(string prefix, params int[] clicks)
+	{
+		for (int i = 0; i < clicks.Length; i++)
+			Dial(prefix + (i + 1), clicks[i]);
+	}
+
 	[Fact]
 	public void Lock1OpensOn5693OnceAndItsFirstThreeDigitsMoveTheView()
 	{
-		Dial("suuji1_1", 5);
-		Dial("suuji1_2", 6);
-		Dial("suuji1_3", 9);
-		Dial("suuji1_4", 3);
+		Code("suuji1_", 5, 6, 9, 3);
 		Add("ok", "suuji1botan");
 		Add("ok2", "suuji1botan2");
 		Click("ok");
@@ -34,10 +38,7 @@ public class LockTests : GameTest
 	[Fact]
 	public void Lock2OpensOn4719()
 	{
-		Dial("suuji2_1", 4);
-		Dial("suuji2_2", 7);
-		Dial("suuji2_3", 1);
-		Dial("suuji2_4", 9);
+		Code("suuji2_", 4, 7, 1, 9);
 		Add("ok", "suuji2_botan");
 		Click("ok");
 		Assert.True(Flags[119]);
@@ -48,10 +49,7 @@ public class LockTests : GameTest
 	[Fact]
 	public void AWrongCodePlaysSE2AndStays()
 	{
-		Dial("suuji2_1", 4);
-		Dial("suuji2_2", 7);
-		Dial("suuji2_3", 1);
-		Dial("suuji2_4", 8);
+		Code("suuji2_", 4, 7, 1, 8);
 		Add("ok", "suuji2_botan");
 		Click("ok");
 		Assert.False(Flags[119]);
@@ -75,10 +73,7 @@ public class LockTests : GameTest
 	[Fact]
 	public void Lock3Opens9437OnlyAfterLock2()
 	{
-		Dial("suuji3_1", 9);
-		Dial("suuji3_2", 4);
-		Dial("suuji3_3", 3);
-		Dial("suuji3_4", 7);
+		Code("suuji3_", 9, 4, 3, 7);
 		Add("ok", "suuji3_botan");
 		Click("ok");
 		Assert.False(View("ok.go1").enabled);
@@ -91,10 +86,7 @@ public class LockTests : GameTest
 	[Fact]
 	public void Lock4OpensOn5476()
 	{
-		Dial("suuji4_1", 5);
-		Dial("suuji4_2", 4);
-		Dial("suuji4_3", 7);
-		Dial("suuji4_4", 6);
+		Code("suuji4_", 5, 4, 7, 6);
 		Add("ok", "suuji4_botan");
 		Click("ok");
 		Assert.True(View("ok.go1").enabled);
@@ -103,11 +95,7 @@ public class LockTests : GameTest
 	[Fact]
 	public void ColourLockOpensOnItsColoursAndRefusesOneOff()
 	{
-		Dial("iro1_1", 1);
-		Dial("iro1_2", 4);
-		Dial("iro1_3", 5);
-		Dial("iro1_4", 6);
-		Dial("iro1_5", 3);
+		Code("iro1_", 1, 4, 5, 6, 3);
 		Add("ok", "iro_botan");
 		Click("ok");
 		Assert.True(View("ok.go1").enabled);
@@ -121,18 +109,11 @@ public class LockTests : GameTest
 	[Fact]
 	public void ShapeLocksOpenOnTheirPictures()
 	{
-		Dial("zukei1_1", 4);
-		Dial("zukei1_2", 3);
-		Dial("zukei1_3", 2);
+		Code("zukei1_", 4, 3, 2);
 		Add("ok1", "zukei_botan");
 		Click("ok1");
 		Assert.True(View("ok1.go1").enabled);
-		Dial("zukei3_1", 2);
-		Dial("zukei3_2", 1);
-		Dial("zukei3_3", 1);
-		Dial("zukei3_4", 2);
-		Dial("zukei3_5", 1);
-		Dial("zukei3_6", 2);
+		Code("zukei3_", 2, 1, 1, 2, 1, 2);
 		Add("ok3", "zukei3botan");
 		Click("ok3");
 		Assert.True(View("ok3.go1").enabled);
@@ -177,9 +158,7 @@ public class LockTests : GameTest
 	[Fact]
 	public void SafeOpensOn792WithFlag112AndSets114()
 	{
-		Dial("zo_kinko1", 7);
-		Dial("zo_kinko2", 9);
-		Dial("zo_kinko3", 2);
+		Code("zo_kinko", 7, 9, 2);
 		Add("ok", "zo_kinkobotan");
 		Click("ok");
 		Assert.False(Flags[114]);

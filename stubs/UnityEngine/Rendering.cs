@@ -58,16 +58,11 @@ namespace UnityEngine
 		public static Color white => new Color(1, 1, 1, 1);
 	}
 
+	/// <summary>Only passed to GUI.DrawTexture, which draws nothing.</summary>
 	public struct Rect
 	{
-		public float x, y, width, height;
-
 		public Rect(float x, float y, float width, float height)
 		{
-			this.x = x;
-			this.y = y;
-			this.width = width;
-			this.height = height;
 		}
 	}
 

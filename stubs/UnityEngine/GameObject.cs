@@ -33,7 +33,8 @@ namespace UnityEngine
 			if (component is MonoBehaviour behaviour)
 			{
 				behaviour.SendMessage("Awake");
-				behaviour.SendMessage("OnApplicationPause", false);
+				if (!behaviour.destroyed)
+					behaviour.SendMessage("OnApplicationPause", false);
 			}
 			return component;
 		}

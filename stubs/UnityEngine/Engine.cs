@@ -122,7 +122,7 @@ namespace UnityEngine
 				b.SendMessage("OnApplicationPause", paused);
 		}
 
-		/// <summary>Destroys every object and clears time, input and the loaded scene.</summary>
+		/// <summary>Destroys every object and clears time, input, the loaded scene and ad set-up.</summary>
 		public static void Reset()
 		{
 			foreach (GameObject go in objects.ToList())
@@ -134,6 +134,7 @@ namespace UnityEngine
 			time = 0;
 			mouseUpNext = escapeNext = HasQuit = false;
 			Application.loadedLevelName = null;
+			Advertisements.Advertisement.gameId = null;
 		}
 
 		/// <summary>Destroys every object that DontDestroyOnLoad did not keep.</summary>

@@ -34,16 +34,29 @@ public static class Program
 	/// <summary>
 	/// A new object with a Renderer, an AudioSource and the named scripts. Each empty public
 	/// Camera, GameObject, Texture or AudioClip field gets a new one named NAME.field, as the
-	/// scene's Inspector would have set it; a Camera starts off, as a scene shows one view.
+	/// scene's Inspector would have set it; a Camera starts off, as a scene shows one view. A
+	/// FIELD=OBJECT word instead points that field at the object already there (or its Camera).
 	/// </summary>
-	public static GameObject Add(string name, params string[] scripts)
+	public static GameObject Add(string name, params string[] words)
 	{
+		string[] scripts = words.Where(word => !word.Contains('=')).ToArray();
 		Type[] types = scripts.Select(script => typeof(FlagManager).Assembly.GetType(script)).ToArray();
 		int unknown = Array.FindIndex(types, type => type == null || !typeof(MonoBehaviour).IsAssignableFrom(type));
 		if (unknown >= 0)
 		{
 			Console.WriteLine("unknown script: " + scripts[unknown]);
 			return null;
+		}
+		Dictionary<string, GameObject> wired = new Dictionary<string, GameObject>();
+		foreach (string[] pair in words.Where(word => word.Contains('=')).Select(word => word.Split('=', 2)))
+		{
+			wired[pair[0]] = GameObject.Find(pair[1]);
+			FieldInfo[] fields = types.Select(type => type.GetField(pair[0], BindingFlags.Public | BindingFlags.Instance)).Where(field => field != null).ToArray();
+			if (fields.Length == 0 || fields.Any(field => Wire(wired[pair[0]], field.FieldType) == null))
+			{
+				Console.WriteLine("can't set " + pair[0] + " to " + pair[1]);
+				return null;
+			}
 		}
 		GameObject target = new GameObject(name);
 		target.AddComponent<Renderer>();
@@ -53,11 +66,22 @@ public static class Program
 			Component script = target.AddComponent(type);
 			foreach (FieldInfo field in type.GetFields(BindingFlags.Public | BindingFlags.Instance))
 			{
-				if (field.GetValue(script) == null)
+				if (wired.ContainsKey(field.Name))
+					field.SetValue(script, Wire(wired[field.Name], field.FieldType));
+				else if (field.GetValue(script) == null)
 					field.SetValue(script, Make(name + "." + field.Name, field.FieldType));
 			}
 		}
 		return target;
+	}
+
+	static object Wire(GameObject target, Type type)
+	{
+		if (target == null)
+			return null;
+		if (type == typeof(GameObject))
+			return target;
+		return type == typeof(Camera) ? target.GetComponent<Camera>() : null;
 	}
 
 	static object Make(string name, Type type)

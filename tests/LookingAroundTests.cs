@@ -134,12 +134,11 @@ public class LookingAroundTests : GameTest
 	[Fact]
 	public void TimedHintHidesItsPicturesThenChangesViewOnce()
 	{
-		Add("hint", "jikansa1_no22");
-		Set(121);
-		Run("wait 1");
-		Assert.True(Flags[121]);
-		View("hint.now1").enabled = true;
-		Frame();
+		Add("b", "suuji1botan2");
+		Add("hint", "jikansa1_no22", "now1=b.go1");
+		Set(45, 46, 47);
+		Click("b");
+		Assert.True(View("b.go1").enabled);
 		Assert.False(Flags[121]);
 		double elapsed = 0;
 		foreach ((string picture, int second) in new[] { ("mo1", 2), ("mo2", 4), ("mo3", 6), ("mo4", 10), ("mo5", 12) })
@@ -150,14 +149,13 @@ public class LookingAroundTests : GameTest
 			Assert.False(Picture("hint." + picture).enabled);
 			elapsed = second + 0.1;
 		}
-		Assert.True(View("hint.now1").enabled);
+		Assert.True(View("b.go1").enabled);
 		Run("wait 2");
-		Assert.False(View("hint.now1").enabled);
+		Assert.False(View("b.go1").enabled);
 		Assert.True(View("hint.go1").enabled);
-		View("hint.now1").enabled = true;
-		Picture("hint.mo1").enabled = true;
-		Run("wait 3");
-		Assert.True(Picture("hint.mo1").enabled);
+		Set(121);
+		Run("wait 1");
+		Assert.True(Flags[121]);
 	}
 
 	[Fact]

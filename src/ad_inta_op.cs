@@ -20,6 +20,12 @@ public class ad_inta_op : MonoBehaviour
 		Invoke ("inta1", 6f);
 	}
 
+	private void OnDestroy()
+	{
+		// The native ad goes with this component, so scene loads leave none behind.
+		interstitial.Destroy();
+	}
+
 	private void inta1()
 	{
 		ShowInterstitial();

@@ -25,8 +25,14 @@ public class daiarogu_ad : MonoBehaviour
 
 		// バックキートークン表示用
 		if (Application.platform == RuntimePlatform.Android && Input.GetKeyDown (KeyCode.Escape)) {
-			// The interstitial is shown as soon as the key is pressed, with no IsLoaded check.
-			interstitial.Show ();
+			// An ad still loading or failed is not shown; it is replaced by a new request, as a
+			// closed one is.
+			if (interstitial.IsLoaded ()) {
+				interstitial.Show ();
+			} else {
+				interstitial.Destroy ();
+				RequestInterstitial ();
+			}
 			DialogManager.Instance.ShowSelectDialog ("アプリを終了しますか？／App end？",  (bool result) => {
 				if(result){
 					Application.Quit();
@@ -41,8 +47,8 @@ public class daiarogu_ad : MonoBehaviour
 	{
 		string unit_id = Android_Interstitial;
 		
-		// The previous ad is destroyed only after it has closed. The first request has nothing to
-		// destroy.
+		// A closed ad is destroyed here (Update destroys an unloaded one before asking again). The
+		// first request has nothing to destroy.
 		if (is_close_interstitial) {
 			interstitial.Destroy ();
 		}       	

@@ -1,7 +1,7 @@
 /*
  * Stand-in for the Unity engine: the host's part, not a Unity API. It keeps the live objects, runs
- * the frame loop (Start, Update, Invoke, delayed Destroy, coroutines, OnGUI) and delivers the
- * player's input: clicks, the back key and the application losing or regaining focus.
+ * the frame loop (Start, Update, Invoke, delayed Destroy, coroutines, OnGUI), sends OnDestroy and
+ * delivers the player's input: clicks, the back key and the application losing or regaining focus.
  */
 using System;
 using System.Collections;
@@ -144,8 +144,12 @@ namespace UnityEngine
 				DestroyNow(go);
 		}
 
+		/// <summary>Each script that goes gets OnDestroy first.</summary>
 		internal static void DestroyNow(Object target)
 		{
+			IEnumerable<Component> going = target is GameObject g ? g.components : new[] { target as Component };
+			foreach (MonoBehaviour b in going.OfType<MonoBehaviour>().Where(b => !b.destroyed).ToList())
+				b.SendMessage("OnDestroy");
 			if (target is GameObject go)
 			{
 				foreach (Component c in go.components)

@@ -1,7 +1,7 @@
 /*
  * Cycles through five textures per click with a sound, holding shared flag 55 true only while
- * Texture2 is shown. Start does not touch the flag, so its value before the first click comes from
- * elsewhere.
+ * Texture2 is shown. Start clears the flag with the picture, so a value from before the first
+ * click doesn't count.
  */
 using UnityEngine;
 
@@ -17,6 +17,7 @@ public class Flag55Cycler : MonoBehaviour
     void Start()
     {
          GetComponent<Renderer>().material.mainTexture = Texture1;
+         FlagManager.Instance.flags[55] = false;
     }
     void OnMouseDown()
     {

@@ -1,6 +1,6 @@
 /*
  * Cycles through five textures per click with a sound, and holds shared flag 56 true only while
- * Texture5 is shown. Start sets Texture1 but leaves the flag as it was.
+ * Texture5 is shown. Start sets Texture1 and clears the flag.
  */
 using UnityEngine;
 
@@ -16,6 +16,7 @@ public class Flag56Cycler : MonoBehaviour
     void Start()
     {
          GetComponent<Renderer>().material.mainTexture = Texture1;
+         FlagManager.Instance.flags[56] = false;
     }
     void OnMouseDown()
     {

@@ -1,6 +1,6 @@
 /*
  * Cycles through five textures per click with a sound, and holds shared flag 57 true only while
- * Texture3 is shown. Start resets the picture to Texture1 but not the flag.
+ * Texture3 is shown. Start resets the picture to Texture1 and the flag.
  */
 using UnityEngine;
 
@@ -16,6 +16,7 @@ public class Flag57Cycler : MonoBehaviour
     void Start()
     {
          GetComponent<Renderer>().material.mainTexture = Texture1;
+         FlagManager.Instance.flags[57] = false;
     }
     void OnMouseDown()
     {

@@ -17,6 +17,7 @@ public class PanelCycler : MonoBehaviour
     void Start()
     {
          GetComponent<Renderer>().material.mainTexture = Texture1;
+         FlagManager.Instance.flags[54] = false;
     }
     /// <summary>
     /// Compares the current texture with each field in order, and the first match decides the step.

@@ -19,6 +19,7 @@ public class iro1_1 : MonoBehaviour {
 		// Starting on suuji1 keeps the texture inside the cycle; any other texture would match no
 		// branch and clicks would do nothing.
 		GetComponent<Renderer> ().material.mainTexture = suuji1;
+		FlagManager.Instance.flags [54] = false;
 	}
 	
 	void OnMouseDown(){

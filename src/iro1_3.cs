@@ -17,6 +17,7 @@ public class iro1_3 : MonoBehaviour {
 	void Start () {
 		// Start must show suuji1 so the equality chain finds a match on the first click.
 		GetComponent<Renderer> ().material.mainTexture = suuji1;
+		FlagManager.Instance.flags [56] = false;
 	}
 	
 	void OnMouseDown(){

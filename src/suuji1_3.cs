@@ -19,9 +19,9 @@ public class suuji1_3 : MonoBehaviour {
 	public AudioClip SE;
 	
 	void Start () {
-		// Start always shows 0 but leaves flags[47] as it is, so the flag matches the dial only if
-		// it was false here.
+		// Start always shows 0 and clears flags[47] with it, so the flag matches the dial.
 		GetComponent<Renderer>().material.mainTexture = suuji0;
+		FlagManager.Instance.flags[47] = false;
 	}
 	
 	/// <summary>

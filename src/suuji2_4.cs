@@ -20,10 +20,11 @@ public class suuji2_4 : MonoBehaviour {
 	public AudioClip SE;
 
 	/// <summary>
-	/// Every dial starts at 0. Flag 44 is not touched here, so it keeps any value it already had.
+	/// Every dial starts at 0, and flag 44 is cleared with it.
 	/// </summary>
 	void Start () {
 		GetComponent<Renderer> ().material.mainTexture = suuji0;
+		FlagManager.Instance.flags[44] = false;
 	}
 	
 	/// <summary>

@@ -19,10 +19,11 @@ public class suuji3_2 : MonoBehaviour {
 	public AudioClip SE;
 
 	/// <summary>
-	/// Every dial starts at 0. Flag 71 is left as it is.
+	/// Every dial starts at 0, and flag 71 is cleared with it.
 	/// </summary>
 	void Start () {
 		GetComponent<Renderer> ().material.mainTexture = suuji0;
+		FlagManager.Instance.flags[71] = false;
 	}
 	
 	/// <summary>

@@ -19,10 +19,11 @@ public class suuji3_4 : MonoBehaviour {
 	public AudioClip SE;
 	
 	/// <summary>
-	/// Every dial starts at 0. Flag 73 is left as it is.
+	/// Every dial starts at 0, and flag 73 is cleared with it.
 	/// </summary>
 	void Start () {
 		GetComponent<Renderer> ().material.mainTexture = suuji0;
+		FlagManager.Instance.flags[73] = false;
 	}
 	
 	/// <summary>

@@ -23,6 +23,7 @@ public class suuji4_3 : MonoBehaviour {
 		// Start forces the dial to 0, so flag 76 must also start false or a stale true would
 		// survive until the dial passes 7 again.
 		this.GetComponent<Renderer>().material.mainTexture = suuji0;	
+		FlagManager.Instance.flags[76] = false;
 	}
 	void OnMouseDown(){
 		// The current digit is read back from the texture, so all ten textures must be distinct;

@@ -19,8 +19,9 @@ public class suuji4_4 : MonoBehaviour {
 	
 	// Use this for initialization
 	void Start () {
-		// Start resets the texture to 0 but leaves flag 77 untouched.
+		// Start resets the texture to 0 and clears flag 77 with it.
 		this.GetComponent<Renderer>().material.mainTexture = suuji0;	
+		FlagManager.Instance.flags[77] = false;
 	}
 	void OnMouseDown(){
 		// The digit is identified by texture equality, so a texture matching none of the ten makes

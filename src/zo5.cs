@@ -14,6 +14,7 @@ public class zo5 : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		GetComponent<Renderer>().material.mainTexture = suuji1;
+		FlagManager.Instance.flags[58] = false;
 	}
 	
 	private void OnMouseDown(){

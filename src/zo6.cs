@@ -14,6 +14,7 @@ public class zo6 : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		GetComponent<Renderer>().material.mainTexture = suuji1;
+		FlagManager.Instance.flags[59] = false;
 	}
 	
 	private void OnMouseDown(){

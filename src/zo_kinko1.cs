@@ -21,9 +21,10 @@ public class zo_kinko1 : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		// Start always resets the picture to suuji0 but does not clear flags[60], so a flag left
-		// true from before stays true.
+		// Start always resets the picture to suuji0 and clears flags[60], so no flag left true from
+		// before stays true.
 		GetComponent<Renderer>().material.mainTexture = suuji0;
+		FlagManager.Instance.flags[60] = false;
 	}
 	
 	private void OnMouseDown(){

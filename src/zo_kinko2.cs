@@ -21,9 +21,10 @@ public class zo_kinko2 : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		// Resets only the picture to suuji0; flags[61] keeps whatever value it had, so picture and
-		// flag can disagree after a reload.
+		// Resets the picture to suuji0 and clears flags[61], so picture and flag agree after a
+		// reload.
 		GetComponent<Renderer>().material.mainTexture = suuji0;
+		FlagManager.Instance.flags[61] = false;
 	}
 	
 	private void OnMouseDown(){

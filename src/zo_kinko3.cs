@@ -21,9 +21,10 @@ public class zo_kinko3 : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		// Resets only the picture to suuji0; flags[62] is left as it was, so it may still read
-		// true after a reset.
+		// Resets the picture to suuji0 and clears flags[62], so it can't still read true after a
+		// reset.
 		GetComponent<Renderer>().material.mainTexture = suuji0;
+		FlagManager.Instance.flags[62] = false;
 	}
 	
 	private void OnMouseDown(){

@@ -18,9 +18,10 @@ public class zukei1_1 : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		// Resets the picture to suuji1 without clearing flags[66], so the flag may still be true
-		// from an earlier state.
+		// Resets the picture to suuji1 and clears flags[66], so no true is left from an earlier
+		// state.
 		GetComponent<Renderer>().material.mainTexture = suuji1;
+		FlagManager.Instance.flags[66] = false;
 	}
 	
 	private void OnMouseDown(){

@@ -18,9 +18,9 @@ public class zukei1_2 : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		// Resets the picture to suuji1 but leaves flags[67] untouched, so picture and flag can
-		// disagree after this.
+		// Resets the picture to suuji1 and clears flags[67], so picture and flag agree after this.
 		GetComponent<Renderer>().material.mainTexture = suuji1;
+		FlagManager.Instance.flags[67] = false;
 	}
 	
 	private void OnMouseDown(){

@@ -18,9 +18,9 @@ public class zukei1_3 : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		// Resets the picture to suuji1 without clearing flags[68], which may still hold true from
-		// before.
+		// Resets the picture to suuji1 and clears flags[68], which may still hold true from before.
 		GetComponent<Renderer>().material.mainTexture = suuji1;
+		FlagManager.Instance.flags[68] = false;
 	}
 	
 	private void OnMouseDown(){

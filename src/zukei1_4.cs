@@ -27,6 +27,7 @@ public class zukei1_4 : MonoBehaviour {
 		// Reading material gives this renderer its own copy, so only this tile changes; starting
 		// at suuji1 lets the chain match.
 		GetComponent<Renderer>().material.mainTexture = suuji1;
+		FlagManager.Instance.flags[69] = false;
 	}
 	
 	

@@ -19,6 +19,7 @@ public class zukei1_5 : MonoBehaviour {
 	
 	void Start () {
 		GetComponent<Renderer>().material.mainTexture = suuji1;
+		FlagManager.Instance.flags[74] = false;
 	}
 	
 	

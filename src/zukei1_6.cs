@@ -25,6 +25,7 @@ public class zukei1_6 : MonoBehaviour {
 	void Start () {
 
 		GetComponent<Renderer>().material.mainTexture = suuji1;
+		FlagManager.Instance.flags[75] = false;
 	}
 	
 	

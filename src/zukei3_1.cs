@@ -15,6 +15,7 @@ public class zukei3_1 : MonoBehaviour {
 	
 	void Start () {
 		GetComponent<Renderer>().material.mainTexture = suuji1;
+		FlagManager.Instance.flags[54] = false;
 	}
 	
 	

@@ -14,6 +14,7 @@ public class zukei3_2 : MonoBehaviour {
 	void Start () {
 
 		GetComponent<Renderer>().material.mainTexture = suuji1;
+		FlagManager.Instance.flags[55] = false;
 	}
 	
 	

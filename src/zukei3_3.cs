@@ -13,6 +13,7 @@ public class zukei3_3 : MonoBehaviour {
 	
 	void Start () {
 		GetComponent<Renderer>().material.mainTexture = suuji1;
+		FlagManager.Instance.flags[56] = false;
 	}
 	
 	

@@ -12,6 +12,7 @@ public class zukei3_4 : MonoBehaviour {
 	
 	void Start () {
 		GetComponent<Renderer>().material.mainTexture = suuji1;
+		FlagManager.Instance.flags[57] = false;
 	}
 	
 	

@@ -15,6 +15,7 @@ public class zukei3_5 : MonoBehaviour {
 
 		// Uses a per-renderer material copy, so sibling tiles keep their own pictures.
 		GetComponent<Renderer>().material.mainTexture = suuji1;
+		FlagManager.Instance.flags[58] = false;
 	}
 	
 	

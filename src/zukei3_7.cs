@@ -13,6 +13,7 @@ public class zukei3_7 : MonoBehaviour {
 	void Start () {
 
 		GetComponent<Renderer>().material.mainTexture = suuji1;
+		FlagManager.Instance.flags[60] = false;
 	}
 	
 	

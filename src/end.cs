@@ -9,7 +9,7 @@ public class end : MonoBehaviour {
 	void OnMouseDown () {
 
 
-		SingletonMonoBehaviour<FadeManager>.Instance.LoadLevel("ending2",2.0f);
+		FadeManager.Instance.LoadLevel("ending2",2.0f);
 		GetComponent<AudioSource>().PlayOneShot(SE);
 	}
 }

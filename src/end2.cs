@@ -9,7 +9,7 @@ public class end2 : MonoBehaviour {
 	void OnMouseDown () {
 
 
-		SingletonMonoBehaviour<FadeManager>.Instance.LoadLevel("ending",1.5f);
+		FadeManager.Instance.LoadLevel("ending",1.5f);
 		GetComponent<AudioSource>().PlayOneShot(SE1);
 	}
 }

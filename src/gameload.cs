@@ -10,7 +10,7 @@ public class gameload : MonoBehaviour {
 		GetComponent<AudioSource>().PlayOneShot(SE);
 		Load ();
 		
-		SingletonMonoBehaviour<FadeManager>.Instance.LoadLevel("room1",1.0f);
+		FadeManager.Instance.LoadLevel("room1",1.0f);
 	}
 	
 	/// <summary>

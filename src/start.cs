@@ -8,7 +8,7 @@ public class start : MonoBehaviour {
 	public AudioClip SE;
 
 	void OnMouseDown(){
-		SingletonMonoBehaviour<FadeManager>.Instance.LoadLevel("room1", 1.0f);
+		FadeManager.Instance.LoadLevel("room1", 1.0f);
 		GetComponent<AudioSource>().PlayOneShot (SE);
 	}
 	

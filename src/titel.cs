@@ -8,6 +8,6 @@ public class titel : MonoBehaviour {
 	void OnMouseDown(){
 		// Flags are reset before loading, so the title scene starts from a clean flag state.
 		FlagManager.Instance.ResetFlags();
-		SingletonMonoBehaviour<FadeManager>.Instance.LoadLevel ("title",2);
+		FadeManager.Instance.LoadLevel ("title",2);
 	}
 }

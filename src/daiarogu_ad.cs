@@ -45,14 +45,12 @@ public class daiarogu_ad : MonoBehaviour
 	/* 広告リクエスト */
 	public void RequestInterstitial() 
 	{
-		string unit_id = Android_Interstitial;
-		
 		// A closed ad is destroyed here (Update destroys an unloaded one before asking again). The
 		// first request has nothing to destroy.
 		if (is_close_interstitial) {
 			interstitial.Destroy ();
 		}       	
-		interstitial = new InterstitialAd(unit_id);
+		interstitial = new InterstitialAd(Android_Interstitial);
 		request = new AdRequest.Builder().Build();
 		interstitial.LoadAd(request);
 		// Each new instance gets its own AdClosed handler, which restarts this cycle.

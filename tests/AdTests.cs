@@ -1,4 +1,4 @@
-// Jobs 29-32 of shared/JOBS.md: ads, on their stand-ins.
+// Ads, on their stand-ins.
 using System;
 using System.IO;
 using System.Text.RegularExpressions;

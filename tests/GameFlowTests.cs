@@ -1,4 +1,4 @@
-// Jobs 1-7 of shared/JOBS.md: game flow.
+// Game flow.
 using System.Linq;
 using UnityEngine;
 using Xunit;

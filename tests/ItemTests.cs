@@ -1,4 +1,4 @@
-// Jobs 13-18 of shared/JOBS.md: items.
+// Items.
 using System.Linq;
 using UnityEngine;
 using Xunit;

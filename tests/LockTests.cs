@@ -1,4 +1,4 @@
-// Jobs 19-23 of shared/JOBS.md: locks and dials.
+// Locks and dials.
 using UnityEngine;
 using Xunit;
 

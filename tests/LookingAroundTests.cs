@@ -1,4 +1,4 @@
-// Jobs 8-12 of shared/JOBS.md: looking around.
+// Looking around.
 using System.Globalization;
 using System.Linq;
 using UnityEngine;

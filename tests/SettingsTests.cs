@@ -1,4 +1,4 @@
-// Jobs 24-28 of shared/JOBS.md: settings and extras.
+// Settings and extras.
 using UnityEngine;
 using Xunit;
 
